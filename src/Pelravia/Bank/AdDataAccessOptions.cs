@@ -1,0 +1,6 @@
+namespace Pelravia.Bank
+{
+    public class AdDataAccessOptions
+    {
+    }
+}
