@@ -16,7 +16,7 @@ pids+=($!)
 nginx -p "$PWD/" -c nginx.conf -e log/nginx-error.log > log/nginx.log 2>&1 &
 pids+=($!)
 url=http://127.0.0.1:8080/Default.aspx
-for i in $(seq 60); do curl -s -o /dev/null "$url?UserId=0" && break; sleep 1; done
+for i in $(seq 60); do curl -sf -o /dev/null "$url?UserId=0" && break; sleep 1; done
 if [ "${1:-}" = test ]; then
     dotnet test tests
 else

@@ -9,7 +9,8 @@ using Xunit;
 public class HorizontalMenuTests
 {
     const string Page = "http://127.0.0.1:8080/Default.aspx";
-    static readonly HttpClient Client = new HttpClient();
+    // No cookies: each request starts a session of its own.
+    static readonly HttpClient Client = new HttpClient(new HttpClientHandler { UseCookies = false });
 
     [Fact]
     public async Task RendersTheTopLevelMenusTheUserHolds()
