@@ -73,9 +73,9 @@ public class UserControls_HorizontalMenu : System.Web.UI.UserControl
         }
         finally
         {
-            // Close runs again here after the earlier call, so the proxy is closed on both success
-            // and failure paths.
-            mobjAppGlobal.Close();
+            // The proxy was closed after a successful call, where Abort does nothing; after a failure
+            // it may be faulted, where Close would throw over the original error, so it is aborted.
+            mobjAppGlobal.Abort();
         }
     }
 }
