@@ -44,7 +44,7 @@ public class UserControls_HorizontalMenu : System.Web.UI.UserControl
 
     protected void Page_Load(object sender, System.EventArgs e)
     {
-        DataSet dsState = new DataSet();
+        DataSet dsMenus = new DataSet();
         AdDataAccessOptions objHr = new AdDataAccessOptions();
         Dictionary<string, object> dicBankDate = new Dictionary<string, object>();
         AppGlobalClient mobjAppGlobal;
@@ -55,14 +55,14 @@ public class UserControls_HorizontalMenu : System.Web.UI.UserControl
         {
             // The first argument is passed as zero; a missing ParentLoginId session value converts
             // to zero rather than failing.
-            dsState = mobjAppGlobal.GetMenusByLoginUser(0, SessionHelper.User.UserId, Conversions.ToInteger(Session["ParentLoginId"]));
+            dsMenus = mobjAppGlobal.GetMenusByLoginUser(0, SessionHelper.User.UserId, Conversions.ToInteger(Session["ParentLoginId"]));
             mobjAppGlobal.Close();
 
             // An empty result leaves the repeater unbound, so nothing but the surrounding list
             // markup is rendered.
-            if (dsState.Tables.Count > 0 && dsState.Tables[0].Rows.Count > 0)
+            if (dsMenus.Tables.Count > 0 && dsMenus.Tables[0].Rows.Count > 0)
             {
-                uxHorizontalList.DataSource = dsState.Tables[0];
+                uxHorizontalList.DataSource = dsMenus.Tables[0];
                 uxHorizontalList.DataBind();
             }
         }
