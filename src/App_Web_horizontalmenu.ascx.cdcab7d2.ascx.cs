@@ -44,12 +44,8 @@ public class UserControls_HorizontalMenu : System.Web.UI.UserControl
 
     protected void Page_Load(object sender, System.EventArgs e)
     {
-        DataSet dsMenus = new DataSet();
-        AdDataAccessOptions objHr = new AdDataAccessOptions();
-        Dictionary<string, object> dicBankDate = new Dictionary<string, object>();
-        AppGlobalClient mobjAppGlobal;
-        StringBuilder strbMenuHtml = new StringBuilder();
-        mobjAppGlobal = new AppGlobalClient();
+        DataSet dsMenus;
+        AppGlobalClient mobjAppGlobal = new AppGlobalClient();
 
         try
         {

@@ -1,6 +1,0 @@
-namespace Pelravia.Bank
-{
-    public class AdDataAccessOptions
-    {
-    }
-}
