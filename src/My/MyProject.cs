@@ -41,8 +41,8 @@ namespace My
 		internal static System.Web.HttpRequest Request {
 			[DebuggerHidden()]
 			get {
-				object obj = System.Web.HttpContext.Current;
-				if (obj != null) return ((System.Web.HttpContext)obj).Request; else return null;
+				System.Web.HttpContext context = System.Web.HttpContext.Current;
+				if (context != null) return context.Request; else return null;
 			}
 		}
 		
@@ -53,8 +53,8 @@ namespace My
 		internal static System.Web.HttpResponse Response {
 			[DebuggerHidden()]
 			get {
-				object obj = System.Web.HttpContext.Current;
-				if (obj != null) return ((System.Web.HttpContext)obj).Response; else return null;
+				System.Web.HttpContext context = System.Web.HttpContext.Current;
+				if (context != null) return context.Response; else return null;
 			}
 		}
 		
